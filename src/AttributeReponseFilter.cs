@@ -85,9 +85,15 @@ public sealed class AttributeReponseFilter
 	}
 	public AttributeReponseFilter(string c)
 	{
+		name = c;
 	}
 	public AttributeReponseFilter(string c, int i, string t, string @as, bool br)
 	{
+		name = c;
+		amount = i;
+		winStep = t;
+		loseStep = @as;
+		reverse = br;
 	}
 	public string name
 	{
