@@ -245,10 +245,6 @@ public sealed class Publisher
             }
         }
 
-        /// <summary>
-        /// balance is int here, while the game-state shapes further down use decimal. A balance
-        /// such as 10.50 cannot be held in this field.
-        /// </summary>
         public sealed class RefOrderWriter
         {
             /// <summary>
@@ -256,7 +252,7 @@ public sealed class Publisher
             /// </summary>
             public string currency { get; set; }
 
-            public int balance { get; set; }
+            public decimal balance { get; set; }
 
             /// <summary>
             /// Kept as an opaque string. No uniqueness or ordering is enforced here, so a repeated
@@ -956,8 +952,7 @@ public sealed class Publisher
         }
 
         /// <summary>
-        /// Player-side table state. balance is decimal, while the RecordReponseExpression and
-        /// Candidate shapes hold it as int.
+        /// Player-side table state. balance is decimal.
         /// </summary>
         public sealed class AttributeSystemPage
         {
@@ -1354,7 +1349,7 @@ public sealed class Publisher
 
         /// <summary>
         /// Table state with a single amount and a codes entry instead of original and confirmed
-        /// bets. balance is int here, so fractional balances cannot be held.
+        /// bets.
         /// </summary>
         public sealed class RecordReponseExpression
         {
@@ -1373,7 +1368,7 @@ public sealed class Publisher
 
             public string channel { get; set; }
 
-            public int balance { get; set; }
+            public decimal balance { get; set; }
 
             public string currency { get; set; }
 
@@ -1883,7 +1878,7 @@ public sealed class Publisher
         }
 
         /// <summary>
-        /// Single-amount table state. balance is int, so a fractional balance cannot be held.
+        /// Single-amount table state.
         /// </summary>
         public sealed class Prototype
         {
@@ -1902,7 +1897,7 @@ public sealed class Publisher
 
             public string channel { get; set; }
 
-            public int balance { get; set; }
+            public decimal balance { get; set; }
 
             public string currency { get; set; }
 
@@ -2411,7 +2406,7 @@ public sealed class Publisher
         }
 
         /// <summary>
-        /// Single-amount table state. balance is int, and the limits are unchecked.
+        /// Single-amount table state. The limits are unchecked.
         /// </summary>
         public sealed class TaskSystemConsumer
         {
@@ -2427,7 +2422,7 @@ public sealed class Publisher
 
             public string channel { get; set; }
 
-            public int balance { get; set; }
+            public decimal balance { get; set; }
 
             public string currency { get; set; }
 
@@ -2685,13 +2680,13 @@ public sealed class Publisher
         }
 
         /// <summary>
-        /// Balance update with table data. balance is int, so a fractional amount cannot be held.
+        /// Balance update with table data.
         /// </summary>
         public sealed class Candidate
         {
             public string currency { get; set; }
 
-            public int balance { get; set; }
+            public decimal balance { get; set; }
 
             /// <summary>
             /// Kept as an opaque string. Nothing here rejects a repeated id.

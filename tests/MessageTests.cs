@@ -85,4 +85,13 @@ public class MessageTests
         Assert.Equal(12.35m, state.balance);
         Assert.Equal("EUR", state.currency);
     }
+
+    [Fact]
+    public void BalanceNoticeReadsFractionalBalance()
+    {
+        var notice = JsonConvert.DeserializeObject<Publisher.ParserConsumerResolver.ProductClientStruct>(
+            "{\"log\":{\"type\":\"balance\",\"value\":{\"balance\":10.50,\"currency\":\"EUR\"}}}");
+
+        Assert.Equal(10.50m, notice.log.value.balance);
+    }
 }
