@@ -83,17 +83,17 @@ public sealed class AttributeReponseFilter
 	public AttributeReponseFilter()
 	{
 	}
-	public AttributeReponseFilter(string c)
+	public AttributeReponseFilter(string name)
 	{
-		name = c;
+		this.name = name;
 	}
-	public AttributeReponseFilter(string c, int i, string t, string @as, bool br)
+	public AttributeReponseFilter(string name, int amount, string winStep, string loseStep, bool reverse)
 	{
-		name = c;
-		amount = i;
-		winStep = t;
-		loseStep = @as;
-		reverse = br;
+		this.name = name;
+		this.amount = amount;
+		this.winStep = winStep;
+		this.loseStep = loseStep;
+		this.reverse = reverse;
 	}
 	public string name
 	{
